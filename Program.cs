@@ -1,5 +1,5 @@
-// Does the engine's part: creates the screen and calls its Awake, then for each argument calls
-// Show or Hide or runs one frame of that many seconds, and prints the screen's status and alpha.
+// Does the engine's part: creates the screen, calls its Awake, then for each argument calls Show
+// or Hide or runs a frame of that many seconds, and prints the screen's status and alpha.
 using System.Reflection;
 using UnityEngine;
 

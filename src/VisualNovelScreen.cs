@@ -20,11 +20,13 @@ public class VisualNovelScreen : MonoBehaviour, IScreenTransition {
 	}
 
 	public void Show() {
+		StopAllCoroutines();
 		_canvasGroup.alpha = 0;
 		StartCoroutine(FadeInAnimation());
 	}
 
 	public void Hide() {
+		StopAllCoroutines();
 		_canvasGroup.alpha = 1;
 		StartCoroutine(FadeOutAnimation());
 	}

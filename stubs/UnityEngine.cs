@@ -13,7 +13,7 @@ namespace UnityEngine {
 	}
 
 	public class MonoBehaviour {
-		static List<IEnumerator> routines = new List<IEnumerator>();
+		static List<(MonoBehaviour owner, IEnumerator routine)> routines = new();
 		public object[] components;
 
 		public T GetComponent<T>() {
@@ -21,13 +21,17 @@ namespace UnityEngine {
 		}
 
 		public void StartCoroutine(IEnumerator routine) {
-			if (routine.MoveNext()) routines.Add(routine);
+			if (routine.MoveNext()) routines.Add((this, routine));
 		}
 
-		// One frame of the engine's loop: resumes each kept routine once.
+		public void StopAllCoroutines() {
+			routines.RemoveAll(r => r.owner == this);
+		}
+
+		// One frame of the engine's loop: resumes each routine once.
 		public static void Frame(float deltaTime) {
 			Time.deltaTime = deltaTime;
-			routines.RemoveAll(routine => !routine.MoveNext());
+			routines.RemoveAll(r => !r.routine.MoveNext());
 		}
 	}
 }
